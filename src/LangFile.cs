@@ -46,6 +46,22 @@ namespace DataSheetSearch
         }
 
         /// <summary>
+        /// The embedded English texts.
+        /// </summary>
+        public LangFile()
+        {
+            LoadDefaultLang();
+        }
+
+        /// <summary>
+        /// The texts of the given language file, with the embedded English file's keys.
+        /// </summary>
+        public LangFile(string strFilePath)
+        {
+            LoadLangFile(strFilePath);
+        }
+
+        /// <summary>
         /// A missing key returns the key itself, so callers never get null.
         /// </summary>
         public string GetText(string key)

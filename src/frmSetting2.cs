@@ -1445,30 +1445,30 @@ namespace DataSheetSearch
 
         private void SetInterfaceLanguage()
         {
-            // An empty image path keeps the designer image. A non-empty path must point to a
-            // readable image file, or FromFile throws.
-            if (!string.IsNullOrEmpty(langFile.SettingsTitleImage.Trim()))
+            // An empty image name keeps the designer image. A non-empty one selects the resource
+            // of that name.
+            if (!string.IsNullOrEmpty(langFile.GetText("SettingsTitleImage").Trim()))
             {
-                lblSetting.Image = Image.FromFile(langFile.SettingsTitleImage.Trim());
+                lblSetting.Image = langFile.GetImage("SettingsTitleImage");
             }
 
-            lblSourceWebsite.Text = langFile.SourceWebsite;
-            lblDisplay.Text = langFile.DisplayOrder;
-            lblRecordPerPage.Text = langFile.RecordsPerWebsite;
+            lblSourceWebsite.Text = langFile.GetText("SourceWebsite");
+            lblDisplay.Text = langFile.GetText("DisplayOrder");
+            lblRecordPerPage.Text = langFile.GetText("RecordsPerWebsite");
             
-            btnClose.Text = langFile.Close;
-            btnSave.Text = langFile.Save;
-            lblInterfaceLanguage.Text = langFile.InterfaceLanguage;
+            btnClose.Text = langFile.GetText("Close");
+            btnSave.Text = langFile.GetText("Save");
+            lblInterfaceLanguage.Text = langFile.GetText("InterfaceLanguage");
 
-            this.Text = langFile.Settings;
+            this.Text = langFile.GetText("Settings");
 
-            if (!string.IsNullOrEmpty(langFile.CancelImage.Trim()))
+            if (!string.IsNullOrEmpty(langFile.GetText("CancelImage").Trim()))
             {
-                pbxCancel.Image = Image.FromFile(langFile.CancelImage.Trim());
+                pbxCancel.Image = langFile.GetImage("CancelImage");
             }
-            if (!string.IsNullOrEmpty(langFile.SaveImage.Trim()))
+            if (!string.IsNullOrEmpty(langFile.GetText("SaveImage").Trim()))
             {
-                pbxSave.Image = Image.FromFile(langFile.SaveImage.Trim());
+                pbxSave.Image = langFile.GetImage("SaveImage");
             }
             // SetInterfaceLanguage runs once per instance, so this handler is attached once.
             // Calling it again would attach it a second time.
@@ -1646,9 +1646,9 @@ namespace DataSheetSearch
 
                 if (rbENG.Checked)
                 {
-                    // Compares against langFile.InterfaceLanguage, the value the loaded language
-                    // file reports, not the radio button state read at start-up.
-                    if (langFile.InterfaceLanguage != "eng")
+                    // Compares against the loaded language file's InterfaceLanguage text, not the
+                    // radio button state read at start-up.
+                    if (langFile.GetText("InterfaceLanguage") != "eng")
                     {
                         booLanguageChanged = true;
                     }
@@ -1657,7 +1657,7 @@ namespace DataSheetSearch
                 }
                 else if (rbSCH.Checked)
                 {
-                    if (langFile.InterfaceLanguage != "sch")
+                    if (langFile.GetText("InterfaceLanguage") != "sch")
                     {
                         booLanguageChanged = true;
                     }
