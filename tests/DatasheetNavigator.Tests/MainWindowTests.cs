@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using DatasheetSearch;
 using DataSheetSearch;
@@ -77,6 +76,7 @@ namespace DatasheetNavigator.Tests
                 string strBefore = File.ReadAllText(IniPath);
                 WithDialog<frmSetting>(() => Click(Find<Button>(main, "btnSetting")), setting =>
                 {
+                    Assert.False(setting.Region.IsVisible(0, 0));
                     Find<CheckBox>(setting, "cb_fav_EEPW").Checked = true;
                     Find<RadioButton>(setting, "rbSCH").Checked = true;
                     Click(Find<PictureBox>(setting, "pbxCancel"));
@@ -109,7 +109,7 @@ namespace DatasheetNavigator.Tests
         {
             using (frmDatasheetSearch main = new frmDatasheetSearch())
             {
-                WithDialog<frmInnerMessageBox>(() => ShowAndWait(main), box =>
+                WithDialog<frmInnerMessageBox>(() => main.Show(), box =>
                 {
                     Assert.Equal("WebView2 Installation", Find<Label>(box, "lbl_title").Text);
                     Assert.Equal("Continue?", Find<Label>(box, "lbl_contentText").Text);
@@ -148,16 +148,6 @@ namespace DatasheetNavigator.Tests
             finally
             {
                 Registry.CurrentUser.DeleteSubKeyTree(strKey, false);
-            }
-        }
-
-        private static void ShowAndWait(Form form)
-        {
-            form.Show();
-            for (int i = 0; i < 20; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
             }
         }
     }
