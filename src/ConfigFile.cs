@@ -63,6 +63,7 @@ namespace DataSheetSearch
             }
             else
             {
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
                 foreach (KeyValuePair<string, string> t in configDic)
                 {
                     IniWriteValue(section, t.Key, t.Value);

@@ -103,6 +103,7 @@ namespace DataSheetSearch
                     // A first run writes its defaults into the temporary file name, not the main
                     // one, and path keeps pointing there for the rest of this instance.
                     path = strIniFilePath + strProductName + "\\" + strIniTempFileName;
+                    Directory.CreateDirectory(strIniFilePath + strProductName);
                     IniWriteValue(strSection, "InterfaceLanguage", "eng");
                     IniWriteValue(strSection, "LanguageFilePath", "dsn_eng.ini");
                     // If ID generation fails, DSNID is written as an empty string.
@@ -115,8 +116,8 @@ namespace DataSheetSearch
                     LoadIniValue(path);     //load ini value
                 }
             }
-            // This runs after every branch, so LanguageFilePath is always "dsn_eng.ini" after this
-            // constructor, whatever value was just loaded from the file.
+            // This runs after every branch; it sets "dsn_eng.ini" only when the file held no
+            // LanguageFilePath.
             LoadDefaultValue();     //define default
         }
 
@@ -155,10 +156,11 @@ namespace DataSheetSearch
         /// </summary>
         public string ProductName
         {
-            // This returns the settings file name, not a product title.
+            // The installed main path under the roaming application data folder, with a leading
+            // separator.
             get
             {
-                return strIniFileName;
+                return strProductName;
             }
         }
 
@@ -234,9 +236,9 @@ namespace DataSheetSearch
             StreamReader readerstr = new StreamReader(this.path);
             while ((linestr = readerstr.ReadLine()) != null)
             {
-                // This is a case-insensitive prefix test. Key "Fav" also matches a "Favorites=..."
-                // line, and a line must contain '=' for the split below to give a second part.
-                if (linestr.ToLower().StartsWith(Key.ToLower()))
+                // This is a case-insensitive test for the key followed by '=', so key "Fav" does not
+                // match a "Favorites=..." line and the split below always gives a second part.
+                if (linestr.ToLower().StartsWith(Key.ToLower() + "="))
                 {
                     string[] strsplit = linestr.Split('=');
                     // Only the text between the first and second '=' is checked, so "K=" is not
@@ -268,10 +270,10 @@ namespace DataSheetSearch
             StreamReader readerstr = new StreamReader(this.path);
             while ((linestr = readerstr.ReadLine()) != null)
             {
-                if (linestr.ToLower().StartsWith(Key.ToLower()))
+                if (linestr.ToLower().StartsWith(Key.ToLower() + "="))
                 {
-                    // This assumes exactly one character, the '=', follows the key. For Key "File"
-                    // and line "File=c:\a.pdf" it yields "c:\a.pdf".
+                    // The '=' follows the key. For Key "File" and line "File=c:\a.pdf" it yields
+                    // "c:\a.pdf".
                     allheaderstr = linestr.Substring(Key.Length + 1, linestr.Length - (Key.Length + 1));
                     schnewrecsetCount = schnewrecsetCount + 1;
 
@@ -298,11 +300,12 @@ namespace DataSheetSearch
             string linestr;
             string allheaderstr = String.Empty;
             int schRowCount = 0;
+            bool booFound = false;
 
             StreamReader readerstr = new StreamReader(this.path);
             while ((linestr = readerstr.ReadLine()) != null)
             {
-                if (linestr.ToLower().StartsWith(Key.ToLower()))
+                if (linestr.ToLower().StartsWith(Key.ToLower() + "="))
                 {
                     allheaderstr = linestr.Substring(Key.Length + 1, linestr.Length - (Key.Length + 1));
                     schRowCount = schRowCount + 1;
@@ -310,15 +313,15 @@ namespace DataSheetSearch
                     //find need map file
                     if (allheaderstr == urlPath)
                     {
+                        booFound = true;
                         break;
                     }
                 }
             }
             readerstr.Close();
 
-            // This is the 1-based position among matching lines. When nothing matches it is the
-            // total number of matching lines, so a miss looks the same as a hit on the last one.
-            return schRowCount;
+            // This is the 1-based position among matching lines, or 0 when nothing matches.
+            return booFound ? schRowCount : 0;
         }
         #endregion
 
@@ -400,7 +403,10 @@ namespace DataSheetSearch
         private void LoadDefaultValue()
         {
             //Language file path
-            strLanguageFilePath = "dsn_eng.ini";
+            if (string.IsNullOrEmpty(strLanguageFilePath))
+            {
+                strLanguageFilePath = "dsn_eng.ini";
+            }
         }
         #endregion
     }

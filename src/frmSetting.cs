@@ -535,8 +535,12 @@ namespace DataSheetSearch
 
             // Favorites
             strFavorites = mainForm.configFile.GetConfig("Favorites", true);
-            // RecordPerPage
-            int.TryParse(mainForm.configFile.GetConfig("RecordPerPage", false), out intRecordPerPage);
+            // RecordPerPage: a value that is not a number keeps the default 10.
+            int intValue;
+            if (int.TryParse(mainForm.configFile.GetConfig("RecordPerPage", false), out intValue))
+            {
+                intRecordPerPage = intValue;
+            }
             // InterfaceLanguage
             rbENG.Checked = mainForm.configFile.GetConfig("InterfaceLanguage", false) == "eng";
             // If the stored language is neither "eng" nor "sch", both buttons stay unchecked and
@@ -695,7 +699,7 @@ namespace DataSheetSearch
                 {
                     strUniqueCode = website.UniqueCode;
                     strName = website.Name;
-                    bFavorites = strFavorites.IndexOf(strUniqueCode) == -1 ? false : true;
+                    bFavorites = strFavorites.Split(',').Contains(strUniqueCode);
 
                     setWebsiteName((i + 1).ToString("D2"), strUniqueCode, strName, bFavorites);
                 }

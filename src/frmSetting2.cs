@@ -200,7 +200,7 @@ namespace DataSheetSearch
             if (objIniFile != null)
             {
                 // An empty LanguageFilePath falls back to the English file. ApplicationData has no
-                // trailing separator, so ProductName is joined straight onto it.
+                // trailing separator and ProductName starts with one, so they are joined as is.
                 strLangFilePath = objIniFile.IniReadValue(objIniFile.Section, "LanguageFilePath").ToString();
 
                 if (string.IsNullOrWhiteSpace(strLangFilePath))
@@ -1591,9 +1591,8 @@ namespace DataSheetSearch
                     // becomes "03" and matches the control name "chxWebLink03".
                     strCBotNo = aryDSWeb[i, 2].PadLeft(2).Replace(" ", "0");
                     strDisplayName = aryDSWeb[i, 1];
-                    // Substring match against the comma-joined favourites string, so a website key
-                    // that appears inside another key is also reported as checked.
-                    bolChecked = strFavorites.IndexOf(strWebsite) >= 0 ? true : false;
+                    // Exact match against each item of the comma-joined favourites string.
+                    bolChecked = strFavorites.Split(',').Contains(strWebsite);
 
                     setWebsiteName(strCBotNo, strWebsite, strDisplayName, bolChecked);
                 }

@@ -73,9 +73,11 @@ namespace DatasheetNavigator.Tests
         {
             using (frmDatasheetSearch main = new frmDatasheetSearch())
             {
+                main.configFile.SetConfig("RecordPerPage", "abc");
                 string strBefore = File.ReadAllText(IniPath);
                 WithDialog<frmSetting>(() => Click(Find<Button>(main, "btnSetting")), setting =>
                 {
+                    Assert.Equal(" 10", Find<ComboBox>(setting, "cbxRecordPerPage").Text);
                     Assert.False(setting.Region.IsVisible(0, 0));
                     Find<CheckBox>(setting, "cb_fav_EEPW").Checked = true;
                     Find<RadioButton>(setting, "rbSCH").Checked = true;

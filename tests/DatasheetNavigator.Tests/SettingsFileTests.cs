@@ -15,9 +15,9 @@ namespace DatasheetNavigator.Tests
         [Fact]
         public void ConfigFileFallsBackToDefaultsForBlankValuesAndGivesNullForUnknownKeys()
         {
-            Directory.CreateDirectory(SettingsFolder);
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
             Assert.Equal("sch", new ConfigFile().GetConfig("InterfaceLanguage"));
+            Assert.Contains("InterfaceLanguage=sch", File.ReadAllText(IniPath));
 
             File.WriteAllText(IniPath, "[SystemParameter]\r\nDSNID=ABC\r\nRecordPerPage=  \r\n");
             ConfigFile config = new ConfigFile();
@@ -82,13 +82,12 @@ namespace DatasheetNavigator.Tests
             ini.IniWriteValue("Files", "Long", null);
             Assert.Equal("", ini.IniReadValue("Files", "Long"));
             Assert.Equal("[Files]", File.ReadAllLines(strPath)[2]);
-            Assert.Equal(3, ini.ReadPathRowNumber("File", "c:\\c.pdf"));
+            Assert.Equal(0, ini.ReadPathRowNumber("File", "c:\\c.pdf"));
         }
 
         [Fact]
         public void IniFileWritesDefaultsToTheTempFileAndRestoresTheSettingsFileFromIt()
         {
-            Directory.CreateDirectory(SettingsFolder);
             IniFile first = new IniFile();
             Assert.Equal(32, first.IniReadValue(first.Section, "DSNID").Length);
             Assert.Equal("10", first.IniReadValue(first.Section, "RecordPerPage"));
@@ -99,6 +98,9 @@ namespace DatasheetNavigator.Tests
             Assert.True(File.Exists(IniPath));
             Assert.Equal("EEPW", next.IniReadValue(next.Section, "Favorites"));
             Assert.Equal("dsn_eng.ini", next.LanguageFilePath);
+
+            next.IniWriteValue(next.Section, "LanguageFilePath", "dsn_sch.ini");
+            Assert.Equal("dsn_sch.ini", new IniFile().LanguageFilePath);
         }
 
         [Fact]
@@ -108,15 +110,22 @@ namespace DatasheetNavigator.Tests
             File.WriteAllText(strPath, "[SystemParameter]\r\nInterfaceLanguage=sch\r\nFavorites=EEPW\r\nRecordPerPage=15\r\n");
             IniFile ini = new IniFile(strPath);
             string[,] aryWebsites = { { "0PDF", "0PDF.com", "1" }, { "EEPW", "EEPW.com.cn", "2" }, { "DigChip", "DigChip.com", "3" } };
+            // Without LanguageFilePath the dialogs read the English file in the settings folder.
+            Directory.CreateDirectory(SettingsFolder);
+            File.WriteAllText(Path.Combine(SettingsFolder, "dsn_eng.ini"), "[Language]\r\nSourceWebsite=My sites\r\n");
 
             using (frmSetting2 setting = new frmSetting2(aryWebsites, new LangFile(Path.Combine("languages", "dsn_sch.ini")), ini))
             {
                 Assert.Equal("常用网站", Find<Label>(setting, "lblSourceWebsite").Text);
             }
+            using (frmSetting2 setting = new frmSetting2(aryWebsites, null, ini))
+            {
+                Assert.Equal("My sites", Find<Label>(setting, "lblSourceWebsite").Text);
+            }
 
             frmSetting2 older = new frmSetting2(aryWebsites, ini);
             older.Show();
-            Assert.Equal("Favorite Websites", Find<Label>(older, "lblSourceWebsite").Text);
+            Assert.Equal("My sites", Find<Label>(older, "lblSourceWebsite").Text);
             Assert.Equal("EEPW.com.cn", Find<Label>(older, "lblWebLink02").Text);
             Assert.True(Find<CheckBox>(older, "chxWebLink02").Checked);
             Assert.False(Find<CheckBox>(older, "chxWebLink01").Checked);
