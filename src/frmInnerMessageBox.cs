@@ -116,7 +116,7 @@ namespace DatasheetSearch
                 // The pressed control holds mouse capture. Releasing it lets the caption message
                 // below start a normal window move.
                 frmInnerMessageBox.ReleaseCapture();
-                frmInnerMessageBox.SendMessage(this.Handle, 0xA1, 0x2, 0);
+                frmInnerMessageBox.SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 
