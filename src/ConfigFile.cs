@@ -204,11 +204,11 @@ namespace DataSheetSearch
         private string GetMACAddress()
         {
             // Called outside the try, so a failure here reaches the catch in getDSNID.
-            NetworkInterface[] nice = NetworkInterface.GetAllNetworkInterfaces();
+            NetworkInterface[] adapters = NetworkInterface.GetAllNetworkInterfaces();
             string mac = string.Empty;
             try
             {
-                foreach (NetworkInterface adapter in nice)
+                foreach (NetworkInterface adapter in adapters)
                 {
                     // Keeps the first non-empty address. Adapters reporting an empty physical
                     // address are skipped.

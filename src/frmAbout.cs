@@ -53,7 +53,7 @@ namespace DataSheetSearch
             );
         [DllImport("user32.dll")]
         public static extern bool ReleaseCapture();
-        private void RoundCorner(Control targetContorl)
+        private void RoundCorner(Control targetControl)
         {
             int nLeftRect = 0;    // x-coordinate of upper-left corner
             int nTopRect = 0;
@@ -65,13 +65,13 @@ namespace DataSheetSearch
             IntPtr hRegion = CreateRoundRectRgn(
                 nLeftRect,              // x-coordinate of upper-left corner
                 nTopRect,               // y-coordinate of upper-left corner
-                targetContorl.Width - nLeftRect,  // x-coordinate of lower-right corner
-                targetContorl.Height - nTopRect,        // y-coordinate of lower-right corner
+                targetControl.Width - nLeftRect,  // x-coordinate of lower-right corner
+                targetControl.Height - nTopRect,        // y-coordinate of lower-right corner
                 nWidthEllipse,       // width of ellipse
                 nHeightEllipse);      // height of ellipse
             try
             {
-                targetContorl.Region = Region.FromHrgn(hRegion);
+                targetControl.Region = Region.FromHrgn(hRegion);
             }
             finally
             {

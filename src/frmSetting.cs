@@ -508,7 +508,7 @@ namespace DataSheetSearch
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Setting";
-            this.Load += new System.EventHandler(this.frmSetting2_Load);
+            this.Load += new System.EventHandler(this.frmSetting_Load);
             this.CustomPanel1.ResumeLayout(false);
             this.CustomPanel1.PerformLayout();
             this.flpanel_Favs_Wrapper.ResumeLayout(false);
@@ -725,7 +725,7 @@ namespace DataSheetSearch
         #endregion
 
         #region Events
-        private void frmSetting2_Load(object sender, EventArgs e)
+        private void frmSetting_Load(object sender, EventArgs e)
         {
             CustomPanel1.BackColor = System.Drawing.ColorTranslator.FromHtml("#ECECEC");
 

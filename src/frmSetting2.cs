@@ -1572,7 +1572,7 @@ namespace DataSheetSearch
         {
 
             string strWebsite = string.Empty;
-            string strCBotNo = string.Empty;
+            string strControlNo = string.Empty;
             string strDisplayName = string.Empty;
             bool bolChecked = false;
 
@@ -1589,12 +1589,12 @@ namespace DataSheetSearch
                     strWebsite = aryDSWeb[i, 0];
                     // Column 2 holds the control number; it is padded to two digits so that "3"
                     // becomes "03" and matches the control name "chxWebLink03".
-                    strCBotNo = aryDSWeb[i, 2].PadLeft(2).Replace(" ", "0");
+                    strControlNo = aryDSWeb[i, 2].PadLeft(2).Replace(" ", "0");
                     strDisplayName = aryDSWeb[i, 1];
                     // Exact match against each item of the comma-joined favourites string.
                     bolChecked = strFavorites.Split(',').Contains(strWebsite);
 
-                    setWebsiteName(strCBotNo, strWebsite, strDisplayName, bolChecked);
+                    setWebsiteName(strControlNo, strWebsite, strDisplayName, bolChecked);
                 }
             }
         }
