@@ -216,7 +216,7 @@ namespace DataSheetSearch
             StringBuilder temp = new StringBuilder(512);
             // Unlike the overload above, this reads from the given file rather than this.path, and
             // returns the buffer whatever the call reported.
-            int i = GetPrivateProfileString(Section, Key, string.Empty, temp, temp.Capacity, FilePath);
+            GetPrivateProfileString(Section, Key, string.Empty, temp, temp.Capacity, FilePath);
             return temp.ToString();
         }
 

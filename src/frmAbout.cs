@@ -331,7 +331,7 @@ namespace DataSheetSearch
             System.Diagnostics.FileVersionInfo fvi = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location);
             strVersionNumber = fvi.ProductVersion;
             lblAbout.Text = mainForm.langFile.GetText(@"About");
-            lblVersion.Text = string.Format(mainForm.langFile.GetText(@"Version"), strVersionNumber.ToString());
+            lblVersion.Text = string.Format(mainForm.langFile.GetText(@"Version"), strVersionNumber);
             lblCopyright.Text = string.Format(mainForm.langFile.GetText(@"Copyright"), strSymbol, System.DateTime.Now.Year.ToString());
             btnOK.Text = mainForm.langFile.GetText(@"Close");
             // pbxOK is the visible close control; btnOK stays hidden.
@@ -340,7 +340,7 @@ namespace DataSheetSearch
         }
         private void lnkCompany_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start(strCompanyLink.ToString().Trim());
+            System.Diagnostics.Process.Start(strCompanyLink.Trim());
             // Opening the link also closes the dialog with OK.
             btnOK_Click(null, null);
         }

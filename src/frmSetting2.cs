@@ -201,7 +201,7 @@ namespace DataSheetSearch
             {
                 // An empty LanguageFilePath falls back to the English file. ApplicationData has no
                 // trailing separator and ProductName starts with one, so they are joined as is.
-                strLangFilePath = objIniFile.IniReadValue(objIniFile.Section, "LanguageFilePath").ToString();
+                strLangFilePath = objIniFile.IniReadValue(objIniFile.Section, "LanguageFilePath");
 
                 if (string.IsNullOrWhiteSpace(strLangFilePath))
                 {
@@ -229,16 +229,14 @@ namespace DataSheetSearch
         {
             if (objLangFile != null)
             {
-                // The new LangFile is replaced at once by the caller's instance, which this form
-                // then shares.
-                langFile = new LangFile();
+                // This form shares the caller's instance.
                 langFile = objLangFile;
             }
             else
             {
                 if (objIniFile != null)
                 {
-                    strLangFilePath = objIniFile.IniReadValue(objIniFile.Section, "LanguageFilePath").ToString();
+                    strLangFilePath = objIniFile.IniReadValue(objIniFile.Section, "LanguageFilePath");
 
                     if (string.IsNullOrWhiteSpace(strLangFilePath))
                     {
@@ -1372,7 +1370,7 @@ namespace DataSheetSearch
                 {
                     // These reads use the fixed section "SystemParameter", while the constructors
                     // use iniFile.Section.
-                    strLangFilePath = iniFile.IniReadValue(@"SystemParameter", @"LanguageFilePath").ToString();
+                    strLangFilePath = iniFile.IniReadValue(@"SystemParameter", @"LanguageFilePath");
                     langFile = new LangFile(strLangFilePath);
                 }
                 catch
@@ -1386,7 +1384,7 @@ namespace DataSheetSearch
             //** Set Favorite Websites
             try
             {
-                strFavorites = iniFile.IniReadValue(@"SystemParameter", @"Favorites").ToString();
+                strFavorites = iniFile.IniReadValue(@"SystemParameter", @"Favorites");
                 if (string.IsNullOrWhiteSpace(strFavorites))
                 {
                     strFavorites = string.Empty;
@@ -1401,7 +1399,7 @@ namespace DataSheetSearch
             try
             {
                 // A missing or non-numeric value falls back to 10 results per website.
-                intRecordPerPage = int.Parse(iniFile.IniReadValue(@"SystemParameter", @"RecordPerPage").ToString());
+                intRecordPerPage = int.Parse(iniFile.IniReadValue(@"SystemParameter", @"RecordPerPage"));
             }
             catch
             {
@@ -1413,12 +1411,12 @@ namespace DataSheetSearch
             {
                 // Any value other than "eng" or "sch" leaves both radio buttons unchecked. Only an
                 // exception selects English.
-                if (iniFile.IniReadValue(@"SystemParameter", @"InterfaceLanguage").ToString() == "eng")
+                if (iniFile.IniReadValue(@"SystemParameter", @"InterfaceLanguage") == "eng")
                 {
                     rbENG.Checked = true;
                     rbSCH.Checked = false;
                 }
-                else if (iniFile.IniReadValue(@"SystemParameter", @"InterfaceLanguage").ToString() == "sch")
+                else if (iniFile.IniReadValue(@"SystemParameter", @"InterfaceLanguage") == "sch")
                 {
                     rbENG.Checked = false;
                     rbSCH.Checked = true;
@@ -1633,8 +1631,6 @@ namespace DataSheetSearch
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
-            bool bolWarning = true;
-
             try
             {
                 // Trim strips the leading space added to each list item, so " 10" is stored as
